@@ -1,0 +1,7 @@
+namespace com.rg.player
+{
+    public static class MDele
+    {
+        public delegate void MCallback();
+    }
+}
